@@ -32,7 +32,7 @@ public class AnswerButton : MonoBehaviour
             label.text = text;
         }
 
-        if (button != null)
+        if ((button ??= GetComponent<Button>()) != null)
         {
             // Clears earlier runtime listeners so a reused button doesn't call OnPressed once for
             // every past Setup.

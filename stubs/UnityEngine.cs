@@ -13,14 +13,20 @@ public class HeaderAttribute : Attribute
 public class GameObject
 {
     internal readonly List<Component> components = [];
+    private int awake;
     public bool activeSelf { get; private set; } = true;
-    public void SetActive(bool value) => activeSelf = value;
+
+    public void SetActive(bool value)
+    {
+        for (activeSelf = value; value && awake < components.Count; awake++)
+            components[awake].GetType().GetMethod("Awake", BindingFlags.Instance | BindingFlags.NonPublic)?.Invoke(components[awake], null);
+    }
 
     public T AddComponent<T>() where T : Component, new()
     {
         var component = new T { gameObject = this };
         components.Add(component);
-        typeof(T).GetMethod("Awake", BindingFlags.Instance | BindingFlags.NonPublic)?.Invoke(component, null);
+        SetActive(activeSelf);
         return component;
     }
 }
